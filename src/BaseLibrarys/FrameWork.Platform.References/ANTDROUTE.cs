@@ -3,19 +3,17 @@ using System.Data;
 
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Security;
 using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.FrameWork.Platform;
 using SuperMap.RealEstate.FrameWork.Platform.Model;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
-using SuperMap.RealEstate.FrameWork.ServerAgent;
 namespace SuperMap.RealEstate.FrameWork.Platform.References
 {
     #region ANTDROUTE实体引用
     /// <summary>
     /// ANTDROUTE的路由引用，表示数据库中的表“ANTDROUTE”。
     /// </summary>
-    public abstract class ANTDROUTE : BusinessModelLogging<FrameWork.Platform.Model.ANTDROUTE, ServerAgent.Platform.ServiceClient, TableSchema_ANTDROUTE>, IANTDROUTE
+    public abstract class ANTDROUTE : BusinessModelLogging<FrameWork.Platform.Model.ANTDROUTE, ServiceClient, TableSchema_ANTDROUTE>, IANTDROUTE
     {
 
         #region ANTDROUTE构造函数
@@ -68,9 +66,9 @@ namespace SuperMap.RealEstate.FrameWork.Platform.References
 
         #region 创建服务代理
 
-        protected override ServerAgent.Platform.ServiceClient CreateServerClientWithCertficate()
+        protected override ServiceClient CreateServerClientWithCertficate()
         {
-            ServerAgent.Platform.ServiceClient serviceClient = new ServerAgent.Platform.ServiceClient();
+            ServiceClient serviceClient = new ServiceClient();
             //客户端全局设置
             serviceClient.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             //设置访问通道

@@ -2,19 +2,17 @@ using System.Data;
 
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Security;
 using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.FrameWork.Platform;
 using SuperMap.RealEstate.FrameWork.Platform.Model;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
-using SuperMap.RealEstate.FrameWork.ServerAgent;
 namespace SuperMap.RealEstate.FrameWork.Platform.References
 {
     #region BUSINESSAPPROVAL实体引用
     /// <summary>
     /// BUSINESSAPPROVAL的业务引用，表示数据库中的表“BUSINESSAPPROVAL”。
     /// </summary>
-    public abstract class BUSINESSAPPROVAL : BusinessModelLogging<FrameWork.Platform.Model.BUSINESSAPPROVAL, ServerAgent.Platform.ServiceClient, TableSchema_BUSINESSAPPROVAL>, IBUSINESSAPPROVAL
+    public abstract class BUSINESSAPPROVAL : BusinessModelLogging<FrameWork.Platform.Model.BUSINESSAPPROVAL, ServiceClient, TableSchema_BUSINESSAPPROVAL>, IBUSINESSAPPROVAL
     {
 
         #region BUSINESSAPPROVAL构造函数
@@ -67,9 +65,9 @@ namespace SuperMap.RealEstate.FrameWork.Platform.References
 
         #region 创建服务代理
 
-        protected override ServerAgent.Platform.ServiceClient CreateServerClientWithCertficate()
+        protected override ServiceClient CreateServerClientWithCertficate()
         {
-            ServerAgent.Platform.ServiceClient serviceClient = new ServerAgent.Platform.ServiceClient();
+            ServiceClient serviceClient = new ServiceClient();
             //客户端全局设置
             serviceClient.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             //设置访问通道

@@ -3,19 +3,17 @@ using System.Data;
 
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Security;
 using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.FrameWork.Platform;
 using SuperMap.RealEstate.FrameWork.Platform.Model;
 using SuperMap.RealEstate.FrameWork.Platform.Interface;
-using SuperMap.RealEstate.FrameWork.ServerAgent;
 namespace SuperMap.RealEstate.FrameWork.Platform.References
 {
     #region CHART实体引用
     /// <summary>
     /// CHART的图表字典引用，表示数据库中的表“CHART”。
     /// </summary>
-    public abstract class CHART : BusinessModelLogging<FrameWork.Platform.Model.CHART, ServerAgent.Platform.ServiceClient, TableSchema_CHART>, ICHART
+    public abstract class CHART : BusinessModelLogging<FrameWork.Platform.Model.CHART, ServiceClient, TableSchema_CHART>, ICHART
     {
 
         #region CHART构造函数
@@ -68,9 +66,9 @@ namespace SuperMap.RealEstate.FrameWork.Platform.References
 
         #region 创建服务代理
 
-        protected override ServerAgent.Platform.ServiceClient CreateServerClientWithCertficate()
+        protected override ServiceClient CreateServerClientWithCertficate()
         {
-            ServerAgent.Platform.ServiceClient serviceClient = new ServerAgent.Platform.ServiceClient();
+            ServiceClient serviceClient = new ServiceClient();
             //客户端全局设置
             serviceClient.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             //设置访问通道

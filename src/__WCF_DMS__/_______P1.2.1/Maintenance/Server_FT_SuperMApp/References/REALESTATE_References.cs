@@ -2,17 +2,8 @@ using System;
 using System.ServiceModel;
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Service;
-using SuperMap.RealEstate.Result;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.WcfService;
-using SuperMap.RealEstate.SysEnum.CLASS;
-using SuperMap.RealEstate.DataEntity;
-using SuperMap.RealEstate.DataExtension;
-using SuperMap.RealEstate.Business.Certificate;
-using ServiceClient=SuperMap.RealEstate.WCF_Service.WCF_ServiceContractClient;
-using OperFlag=SuperMap.RealEstate.Service.OperationFlag;
-using REGULART=SuperMap.RealEstate.SYSENUM_REGULART;
+using ServiceClient=SuperMap.RealEstate.FrameWork.Platform.References.ServiceClient;
 
 namespace SuperMap.RealEstate.FrameWork.Platform.References
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Linq;
 
 using System.ServiceModel;
-using SuperMap.RealEstate.Utility;
 using SuperMap.RealEstate.ServiceModel;
 
 using SuperMap.RealEstate.FrameWork.Platform.Model;

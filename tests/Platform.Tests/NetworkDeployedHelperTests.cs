@@ -19,12 +19,12 @@ namespace Platform.Tests
                 NetworkDeployedHelper.ServiceHostKey, "127.0.0.1",
                 NetworkDeployedHelper.ServicePortKey, "9082"));
 
-            Assert.Equal(new[] { "net.tcp://127.0.0.1:9081/PlatformService", "CN=Platform Test Client" }, ResolveWith(
+            Assert.Equal(new[] { "net.tcp://127.0.0.1:9080/PlatformService", "CN=Platform Test Client" }, ResolveWith(
                 NetworkDeployedHelper.ServiceHostKey, "127.0.0.1",
                 NetworkDeployedHelper.CertificateKey, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "client.pfx"),
                 NetworkDeployedHelper.CertificatePasswordKey, "platform"));
 
-            Assert.Equal(new[] { "net.tcp://localhost:9081/PlatformService", null }, ResolveWith());
+            Assert.Equal(new[] { "net.tcp://localhost:9080/PlatformService", null }, ResolveWith());
         }
 
         /// <summary>

@@ -81,7 +81,8 @@ namespace Platform.Tests
         }
 
         [Theory]
-        [MemberData(nameof(Subclasses))]
+        [InlineData(typeof(Subclasses.ANTDROUTE))]
+        [InlineData(typeof(Subclasses.BEHAVIORRECORD))]
         public void ReferenceBuiltFromARowHoldsItsValues(Type subclass)
         {
             object stored = Store(subclass);

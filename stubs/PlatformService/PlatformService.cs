@@ -217,7 +217,7 @@ namespace SuperMap.RealEstate.StandIn
         #region General Querying
         public int ExecuteNonQuery(string sqlString, Dictionary<string, object> parameters)
         {
-            return Run(() => Execute(sqlString, parameters));
+            return ExecuteNonQuery1(sqlString, parameters, CommandType.Text);
         }
 
         public int ExecuteNonQuery1(string sqlString, Dictionary<string, object> parameters, CommandType commandtype)

@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel;
 using System.ServiceModel.Description;
@@ -13,7 +14,7 @@ namespace SuperMap.RealEstate.NetworkDeployed
     {
         #region appSettings键
         /// <summary>
-        /// 客户端证书（.pfx 文件）的路径。
+        /// 客户端证书（.pfx 文件）的路径；相对路径以应用程序目录为基准。
         /// </summary>
         public const string CertificateKey = "NetworkDeployed_Certificate";
 
@@ -42,7 +43,7 @@ namespace SuperMap.RealEstate.NetworkDeployed
             string file = ConfigurationManager.AppSettings[CertificateKey];
             if (string.IsNullOrEmpty(file))
                 return null;
-            return new X509Certificate2(file, ConfigurationManager.AppSettings[CertificatePasswordKey]);
+            return new X509Certificate2(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), ConfigurationManager.AppSettings[CertificatePasswordKey]);
         }
 
         /// <summary>

@@ -19,10 +19,19 @@ namespace Platform.Tests
                 NetworkDeployedHelper.ServiceHostKey, "127.0.0.1",
                 NetworkDeployedHelper.ServicePortKey, "9082"));
 
-            Assert.Equal(new[] { "net.tcp://127.0.0.1:9080/PlatformService", "CN=Platform Test Client" }, ResolveWith(
-                NetworkDeployedHelper.ServiceHostKey, "127.0.0.1",
-                NetworkDeployedHelper.CertificateKey, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "client.pfx"),
-                NetworkDeployedHelper.CertificatePasswordKey, "platform"));
+            string directory = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(Path.GetTempPath());
+            try
+            {
+                Assert.Equal(new[] { "net.tcp://127.0.0.1:9080/PlatformService", "CN=Platform Test Client" }, ResolveWith(
+                    NetworkDeployedHelper.ServiceHostKey, "127.0.0.1",
+                    NetworkDeployedHelper.CertificateKey, "client.pfx",
+                    NetworkDeployedHelper.CertificatePasswordKey, "platform"));
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(directory);
+            }
 
             Assert.Equal(new[] { "net.tcp://localhost:9080/PlatformService", null }, ResolveWith());
         }

@@ -29,7 +29,7 @@ namespace SuperMap.RealEstate.StandIn
 
         private NpgsqlConnection _connection;
         private NpgsqlTransaction _transaction;
-        private long? _logTransactionId;
+        private long? _logTransactionId, _logTransactionIdAtBegin;
 
         #region Hosting
         /// <summary>
@@ -191,7 +191,11 @@ namespace SuperMap.RealEstate.StandIn
         #region Transaction
         public void BeginTransaction()
         {
-            Run(() => _transaction = Connection.BeginTransaction());
+            Run(() =>
+            {
+                _transaction = Connection.BeginTransaction();
+                _logTransactionIdAtBegin = _logTransactionId;
+            });
         }
 
         public void CommitTransaction()
@@ -209,7 +213,7 @@ namespace SuperMap.RealEstate.StandIn
             {
                 _transaction.Rollback();
                 _transaction = null;
-                _logTransactionId = null;
+                _logTransactionId = _logTransactionIdAtBegin;
             });
         }
         #endregion
@@ -272,6 +276,9 @@ namespace SuperMap.RealEstate.StandIn
                 T stored = Read<T>(Command("insert into " + Table(typeof(T)) + (columns.Length == 0 ? " default values" : " ("
                     + string.Join(", ", columns.Select(Column)) + ") values (" + string.Join(", ", columns.Select(p => "@" + p.Name)) + ")")
                     + " returning *", Values(record, columns)));
+                if (columns.Contains(Key(typeof(T))))
+                    Execute("select setval(cast(s as regclass), greatest(@key, nextval(cast(s as regclass)))) from pg_get_serial_sequence(@table, @column) s",
+                        Parameters("key", Key(typeof(T)).GetValue(record), "table", Table(typeof(T)), "column", Key(typeof(T)).Name.ToLowerInvariant()));
                 Log(typeof(T), "Insert", (int)Key(typeof(T)).GetValue(stored), null);
                 return stored;
             }));
@@ -324,7 +331,7 @@ namespace SuperMap.RealEstate.StandIn
                     PropertyInfo column = typeof(T).GetProperty(parameter.ColumnName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
                     if (column == null)
                         throw new ArgumentException("No column " + parameter.ColumnName + " in table " + typeof(T).Name);
-                    conditions.Add(Column(column) + " = @p" + values.Count);
+                    conditions.Add(Column(column) + " is not distinct from @p" + values.Count);
                     values.Add("p" + values.Count, parameter.Value);
                 }
                 return Read<T>(Command("select * from " + Table(typeof(T)) + (conditions.Count == 0 ? "" : " where " + string.Join(" and ", conditions))
@@ -427,6 +434,7 @@ namespace SuperMap.RealEstate.StandIn
         {
             if (_transaction != null)
                 return write();
+            long? logTransactionId = _logTransactionId;
             _transaction = Connection.BeginTransaction();
             try
             {
@@ -437,7 +445,7 @@ namespace SuperMap.RealEstate.StandIn
             catch
             {
                 _transaction.Rollback();
-                _logTransactionId = null;
+                _logTransactionId = logTransactionId;
                 throw;
             }
             finally
@@ -447,21 +455,41 @@ namespace SuperMap.RealEstate.StandIn
         }
 
         /// <summary>
-        /// A database error goes back to the client as a fault with its message; the session stays usable.
+        /// A database error goes back to the client as a fault with its message; the session stays usable:
+        /// in its transaction, only the operation that failed is undone (to a savepoint).
         /// </summary>
-        private static T Run<T>(Func<T> operation)
+        private T Run<T>(Func<T> operation)
         {
+            NpgsqlTransaction transaction = _transaction;
+            long? logTransactionId = _logTransactionId;
+            transaction?.Save("operation");
+            bool done = false;
             try
             {
-                return operation();
+                T result = operation();
+                done = true;
+                return result;
             }
             catch (Exception e) when (!(e is FaultException))
             {
                 throw new FaultException(e.Message);
             }
+            finally
+            {
+                if (transaction != null && transaction == _transaction)
+                {
+                    if (done)
+                        transaction.Release("operation");
+                    else
+                    {
+                        transaction.Rollback("operation");
+                        _logTransactionId = logTransactionId;
+                    }
+                }
+            }
         }
 
-        private static void Run(Action operation)
+        private void Run(Action operation)
         {
             Run(() =>
             {

@@ -53,6 +53,13 @@ namespace Platform.Tests
 
                 found.ANTDROUTE_ID = second.ANTDROUTE_ID;
                 Assert.False(client.ANTDROUTE_Update(found, null));
+
+                Assert.Equal(first.ANTDROUTE_ID, client.ANTDROUTE_Search(new[] { new SearchParameter("ANTDROUTE_PATH", _tag), new SearchParameter("ANTDROUTE_ICON", null) }, null).ANTDROUTE_ID);
+
+                Model.ANTDROUTE chosen = Route("chosen key");
+                chosen.ANTDROUTE_ID = client.ANTDROUTE_Insert(Route("third"), null).ANTDROUTE_ID + 1;
+                client.ANTDROUTE_Insert(chosen, null);
+                Assert.NotEqual(chosen.ANTDROUTE_ID, client.ANTDROUTE_Insert(Route("fourth"), null).ANTDROUTE_ID);
             }
         }
 
@@ -101,12 +108,15 @@ namespace Platform.Tests
 
                 client.BeginTransaction();
                 client.ANTDROUTE_Insert(Route("committed"), null);
+                Assert.ThrowsAny<FaultException>(() => client.ExecuteNonQuery("update no_such_table set x = 1", null));
+                client.ANTDROUTE_Insert(Route("committed after a fault"), null);
                 client.CommitTransaction();
             }
             using (ServiceClient client = PlatformServiceFixture.Client())
             {
                 Assert.Null(Find(client, "rolled back"));
                 Assert.NotNull(Find(client, "committed"));
+                Assert.NotNull(Find(client, "committed after a fault"));
             }
         }
 
@@ -131,6 +141,13 @@ namespace Platform.Tests
                 Model.ANTDROUTE restored = Find(client, "before");
                 Assert.Equal(route.ANTDROUTE_ID, restored.ANTDROUTE_ID);
                 Assert.Equal(3, restored.ANTDROUTE_INDEX);
+
+                long current = client.GetCurrLogTransactionID();
+                Assert.ThrowsAny<FaultException>(() => client.ANTDROUTE_Insert(restored, null));
+                client.BeginTransaction();
+                client.ANTDROUTE_Insert(Route("rolled back"), null);
+                client.RollbackTransaction();
+                Assert.Equal(current, client.GetCurrLogTransactionID());
 
                 client.RollBack_LogTransaction(client.GetCurrLogTransactionID());
                 Assert.Null(Find(client, "before"));

@@ -3,7 +3,6 @@ using System.ServiceModel;
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;
-using ServiceClient=SuperMap.RealEstate.FrameWork.Platform.References.ServiceClient;
 
 namespace SuperMap.RealEstate.FrameWork.Platform.References
 {

@@ -1,4 +1,4 @@
-// Stand-in for the SuperMap platform service, which can't be had here: it implements the first commit's
+// Stand-in for the SuperMap platform service, which can't be had here: it implements the library's
 // IService over a PostgreSQL database (Npgsql), one instance and one connection per client session.
 using System;
 using System.Collections.Generic;

@@ -434,7 +434,6 @@ namespace SuperMap.RealEstate.StandIn
         {
             if (_transaction != null)
                 return write();
-            long? logTransactionId = _logTransactionId;
             _transaction = Connection.BeginTransaction();
             try
             {
@@ -445,7 +444,6 @@ namespace SuperMap.RealEstate.StandIn
             catch
             {
                 _transaction.Rollback();
-                _logTransactionId = logTransactionId;
                 throw;
             }
             finally
@@ -456,7 +454,8 @@ namespace SuperMap.RealEstate.StandIn
 
         /// <summary>
         /// A database error goes back to the client as a fault with its message; the session stays usable:
-        /// in its transaction, only the operation that failed is undone (to a savepoint).
+        /// in its transaction, only the operation that failed is undone (to a savepoint), and the current log
+        /// transaction is the one from before the operation.
         /// </summary>
         private T Run<T>(Func<T> operation)
         {
@@ -476,15 +475,14 @@ namespace SuperMap.RealEstate.StandIn
             }
             finally
             {
+                if (!done)
+                    _logTransactionId = logTransactionId;
                 if (transaction != null && transaction == _transaction)
                 {
                     if (done)
                         transaction.Release("operation");
                     else
-                    {
                         transaction.Rollback("operation");
-                        _logTransactionId = logTransactionId;
-                    }
                 }
             }
         }

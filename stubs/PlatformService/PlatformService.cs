@@ -272,14 +272,15 @@ namespace SuperMap.RealEstate.StandIn
             return Run(() => Write(() =>
             {
                 Take(loggingInfo);
-                PropertyInfo[] columns = typeof(T).GetProperties().Where(p => p != Key(typeof(T)) || p.GetValue(record) != null).ToArray();
+                PropertyInfo key = Key(typeof(T));
+                PropertyInfo[] columns = typeof(T).GetProperties().Where(p => p != key || p.GetValue(record) != null).ToArray();
                 T stored = Read<T>(Command("insert into " + Table(typeof(T)) + (columns.Length == 0 ? " default values" : " ("
                     + string.Join(", ", columns.Select(Column)) + ") values (" + string.Join(", ", columns.Select(p => "@" + p.Name)) + ")")
                     + " returning *", Values(record, columns)));
-                if (columns.Contains(Key(typeof(T))))
+                if (columns.Contains(key))
                     Execute("select setval(cast(s as regclass), greatest(@key, nextval(cast(s as regclass)))) from pg_get_serial_sequence(@table, @column) s",
-                        Parameters("key", Key(typeof(T)).GetValue(record), "table", Table(typeof(T)), "column", Key(typeof(T)).Name.ToLowerInvariant()));
-                Log(typeof(T), "Insert", (int)Key(typeof(T)).GetValue(stored), null);
+                        Parameters("key", key.GetValue(record), "table", Table(typeof(T)), "column", key.Name.ToLowerInvariant()));
+                Log(typeof(T), "Insert", (int)key.GetValue(stored), null);
                 return stored;
             }));
         }

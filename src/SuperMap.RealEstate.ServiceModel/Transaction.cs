@@ -13,14 +13,22 @@ namespace SuperMap.RealEstate.ServiceModel
 
         #region 服务代理
         /// <summary>
-        /// 取得事务的服务代理；第一个调用的实体以自己的代理开启会话与事务，其余实体共用它。
+        /// 取得事务的服务代理；第一个调用的实体以自己的代理开启会话与事务，其余实体共用它。开启失败时中止该代理。
         /// </summary>
         internal TClient GetClient<TClient>(Func<TClient> createClient) where TClient : class, IService
         {
             if (_client == null)
             {
                 TClient client = createClient();
-                client.BeginTransaction();
+                try
+                {
+                    client.BeginTransaction();
+                }
+                catch
+                {
+                    ((ICommunicationObject)client).Abort();
+                    throw;
+                }
                 _client = client;
             }
             return (TClient)_client;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Reflection;
+using System.ServiceModel;
 using SuperMap.RealEstate.FrameWork.Platform.References;
 using SuperMap.RealEstate.ServiceModel;
 using Xunit;
@@ -20,6 +21,22 @@ namespace Platform.Tests
         {
             public Route(int? key, Transaction transaction) : base(transaction) { ANTDROUTE_ID = key; }
             public Route(int? key, IBusinessModel outer) : base(outer) { ANTDROUTE_ID = key; }
+        }
+
+        /// <summary>
+        /// A route whose clients go to a path where no service answers, and time out soon; it keeps the last one.
+        /// </summary>
+        private class UnreachableRoute : Route
+        {
+            public ServiceClient Client;
+            public UnreachableRoute(Transaction transaction) : base(1, transaction) { }
+            protected override ServiceClient CreateServerClientWithCertficate()
+            {
+                Client = base.CreateServerClientWithCertficate();
+                Client.Endpoint.Address = new EndpointAddress(new UriBuilder(Client.Endpoint.Address.Uri) { Path = "Missing" }.Uri);
+                Client.Endpoint.Binding.SendTimeout = TimeSpan.FromSeconds(2);
+                return Client;
+            }
         }
 
         public static IEnumerable<object[]> Subclasses()
@@ -117,6 +134,10 @@ namespace Platform.Tests
             committed.Commit();
             Assert.False(exists(keys[0]) || exists(keys[2]));
             Assert.True(exists(keys[1]));
+
+            UnreachableRoute unreachable = new UnreachableRoute(new Transaction());
+            Assert.Throws<TimeoutException>(() => unreachable.Exists());
+            Assert.Equal(CommunicationState.Closed, unreachable.Client.State);
         }
     }
 }

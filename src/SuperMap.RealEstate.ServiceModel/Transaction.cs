@@ -35,7 +35,7 @@ namespace SuperMap.RealEstate.ServiceModel
         }
 
         /// <summary>
-        /// 关闭服务代理；通道出错时中止它。
+        /// 关闭服务代理；通道出错或关闭失败时中止它。
         /// </summary>
         internal static void Close(IService client)
         {
@@ -43,7 +43,18 @@ namespace SuperMap.RealEstate.ServiceModel
             if (channel.State == CommunicationState.Faulted)
                 channel.Abort();
             else
-                channel.Close();
+                try
+                {
+                    channel.Close();
+                }
+                catch (CommunicationException)
+                {
+                    channel.Abort();
+                }
+                catch (TimeoutException)
+                {
+                    channel.Abort();
+                }
         }
         #endregion
 
